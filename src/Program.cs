@@ -1,0 +1,1 @@
+test001.HelloTest.main(args);
