@@ -38,10 +38,10 @@ namespace test001 {
 			test.setChild(child);
 			System.Collections.Hashtable data = new System.Collections.Hashtable();
 			data.Add("aaa", "bbb");
-			System.String str = serializer.toJSON((System.Collections.Hashtable)data);
+			System.String str = serializer.toJSON(data);
 			// The text is read back only to show that it parses; the result is not used.
 			System.Object obj = serializer.fromJSON(str);
-			java.lang.System.@out.println((System.Object)str);
+			java.lang.System.@out.println(str);
 			// Keeps the console open three seconds so the printed JSON can be read.
 			java.lang.Thread.sleep(3000L);
 			com.ms.vjsharp.util.Utilities.cleanupAfterMainReturns();
