@@ -64,13 +64,11 @@ namespace test001 {
 		[JavaFlags(4227077)]
 		public virtual object MemberwiseClone() {
 			com.ms.vjsharp.lang.ObjectImpl.clone(this);
-			System.Object t_object = base.MemberwiseClone();
-			return t_object;
+			return base.MemberwiseClone();
 		}
 		[JavaFlags(4227073)]
 		public override string ToString() {
-			string t_String = com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
-			return t_String;
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }
